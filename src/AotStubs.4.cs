@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// in this file calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The operands are typed as UnityEngine.Object, not PanelRaycaster, because the operator
