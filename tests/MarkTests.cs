@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Unity.VisualScripting.Generated.Aot;
@@ -6,12 +7,12 @@ using Xunit;
 
 public class MarkTests
 {
-    static readonly string Built = typeof(AotStubs).Assembly.Location;
+    static readonly Dictionary<string, List<string>> Stubs = Program.Mark(typeof(AotStubs).Assembly.Location);
 
     [Fact]
     public void OperatorStubsKeepTheOperatorAndItsClosedInvoker()
     {
-        var operators = Program.Mark(Built).Where(stub => stub.Key.Contains("_op_")).ToList();
+        var operators = Stubs.Where(stub => stub.Key.Contains("_op_")).ToList();
         Assert.Equal(289, operators.Count);
         foreach (var (stub, kept) in operators)
         {
@@ -81,7 +82,7 @@ public class MarkTests
     [InlineData("UnityEngine_GameObject_ctor", "System.Void UnityEngine.GameObject::.ctor()")]
     public void MemberStubsKeepTheirMembers(string stub, params string[] members)
     {
-        var kept = Program.Mark(Built)[stub];
+        var kept = Stubs[stub];
         Assert.Equal(members.Length, kept.Count);
         Assert.All(members, member => Assert.Contains(kept, name => name.Contains(member)));
     }
