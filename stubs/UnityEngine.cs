@@ -52,7 +52,7 @@ namespace UnityEngine
 
         public void SetActive(bool value) => active = value;
 
-        public static GameObject[] FindGameObjectsWithTag(string tag) => made.Where(g => g && tag == DefaultTag).ToArray();
+        public static GameObject[] FindGameObjectsWithTag(string tag) => made.Where(g => g && g.active && tag == DefaultTag).ToArray();
     }
 
     public static class Input
