@@ -16,29 +16,29 @@ namespace Unity.VisualScripting.Generated.Aot
             // equality, inequality and bool operators are declared on UnityEngine.Object and only
             // inherited by components. So every component's stub ends up referencing the same
             // operator.
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
             // C# does not accept a bare comparison as a statement, so the result goes to a
             // discard. Both operands are still at their default of null, so UnityEngine.Object's
             // != gives false here. Only the reference to the operator matters, not the value.
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            _ = arg0 != arg1;
 
             // Writing out the closed type StaticFunctionInvoker<UnityEngine.Object,
             // UnityEngine.Object, bool> in compiled code lets an ahead-of-time compiler see this
             // instantiation. A platform without runtime code generation cannot build it later on
-            // demand. The null MethodInfo only gives the constructor call a typed argument, and
-            // nothing here reads anything back from the invoker.
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            // demand. The null MethodInfo only fills the constructor's parameter, and nothing here
+            // reads anything back from the invoker.
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling the two-argument Invoke overload with exactly the invoker's type arguments
             // brings that method instantiation into the build. If this line is removed and the
             // constructor kept, the type is still referenced, but this overload may be missing
             // from the compiled output.
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
+            invoker.Invoke(null, arg0, arg1);
             // The argument-less Invoke overload is a separate method and needs its own reference.
             // Keep both calls in step with the invoker's type arguments. Changing one without the
             // other leaves a combination that graph logic may request at runtime with no compiled
             // code behind it.
-            op_Inequalitystaticinvoker.Invoke( null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -48,23 +48,22 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_LayoutGroup_op_Implicit() {
             // Only one operand is needed because the conversion to bool takes a single value.
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
+            UnityEngine.Object arg0 = default;
             // The explicit conversion calls UnityEngine.Object's bool operator. That operator is
             // true only for an object that exists and has not been destroyed, so the default null
             // here gives false. Graph logic relies on this truth test when it uses a component
             // reference as a condition.
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            _ = (bool)arg0;
 
             // This invoker has one parameter type and a bool result, matching the conversion's
             // signature. The two-parameter instantiation used by the comparison stubs does not
             // cover it.
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            // This is the one-argument Invoke overload for the conversion. The cast matches the
-            // invoker's first type argument exactly.
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            // This is the one-argument Invoke overload for the conversion.
+            invoker.Invoke(null, arg0);
             // This overload is distinct from the one above, so it is referenced as well to get it
             // compiled for these type arguments.
-            op_Implicitstaticinvoker.Invoke( null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -73,19 +72,19 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_LayoutGroup_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
             // Both operands default to null, and UnityEngine.Object's == treats two nulls as
             // equal, so this evaluates to true. The discard only satisfies the statement rule.
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            _ = arg0 == arg1;
 
             // Equality and inequality share the type arguments <UnityEngine.Object,
             // UnityEngine.Object, bool>, so this instantiation repeats the one in the inequality
             // stubs. Repeating it keeps each stub independent, so any single stub can be removed
             // without leaving another one's operator uncompiled.
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -94,13 +93,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_LayoutGroup_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -110,12 +109,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -124,13 +123,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -139,13 +138,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -154,12 +153,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Mask_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -167,13 +166,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Mask_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -181,13 +180,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Mask_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -196,12 +195,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -209,13 +208,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_MaskableGraphic_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -223,13 +222,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_MaskableGraphic_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -237,12 +236,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_RawImage_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -251,13 +250,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_RawImage_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -265,13 +264,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_RawImage_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -279,12 +278,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_RectMask2D_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -292,13 +291,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_RectMask2D_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -306,13 +305,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_RectMask2D_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -321,12 +320,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Scrollbar_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -334,13 +333,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Scrollbar_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -348,13 +347,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Scrollbar_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -362,12 +361,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_ScrollRect_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -375,13 +374,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_ScrollRect_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -389,13 +388,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_ScrollRect_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -404,12 +403,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Selectable_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -417,13 +416,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Selectable_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -431,13 +430,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Selectable_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -445,12 +444,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Slider_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -458,13 +457,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Slider_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -472,13 +471,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Slider_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -486,12 +485,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Text_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -499,13 +498,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Text_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -513,13 +512,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Text_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -528,12 +527,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Toggle_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -541,13 +540,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Toggle_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -555,13 +554,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Toggle_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -569,12 +568,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -582,13 +581,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_ToggleGroup_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -596,13 +595,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_ToggleGroup_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -610,12 +609,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -623,13 +622,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_BaseMeshEffect_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -637,13 +636,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_BaseMeshEffect_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -651,12 +650,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Outline_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -664,13 +663,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Outline_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -678,13 +677,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Outline_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -692,12 +691,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -705,13 +704,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_PositionAsUV1_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -719,13 +718,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_PositionAsUV1_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -733,12 +732,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Shadow_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -746,13 +745,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Shadow_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -760,13 +759,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UI_Shadow_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -776,12 +775,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -789,13 +788,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -803,13 +802,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object != unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 != arg1;
 
-            var op_Inequalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Inequalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Inequalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -818,12 +817,12 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = (bool)unityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            _ = (bool)arg0;
 
-            var op_Implicitstaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Implicitstaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object);
-            op_Implicitstaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -832,13 +831,13 @@ namespace Unity.VisualScripting.Generated.Aot
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Equality() {
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_Object = default;
-            UnityEngine.Object unityEngine_UnityEngine_UnityEngine_UnityEngine_Object = default;
-            _ = unityEngine_UnityEngine_UnityEngine_Object == unityEngine_UnityEngine_UnityEngine_UnityEngine_Object;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            _ = arg0 == arg1;
 
-            var op_Equalitystaticinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-            op_Equalitystaticinvoker.Invoke( null, (UnityEngine.Object) unityEngine_UnityEngine_UnityEngine_Object, (UnityEngine.Object)  unityEngine_UnityEngine_UnityEngine_UnityEngine_Object);
-            op_Equalitystaticinvoker.Invoke( null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
