@@ -22,12 +22,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Constructing the closed generic invoker makes the compiler emit its code for these
 			// exact type arguments; without that, an ahead-of-time build has no such instantiation
 			// to call at runtime.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Unity_VisualScripting_ScriptGraphAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			
-			Unity_VisualScripting_ScriptGraphAsset_op_Inequality.Invoke(null, arg0, arg1);
+			invoker.Invoke(null, arg0, arg1);
 			// Both Invoke overloads are called so that each one is compiled for this generic
 			// instantiation.
-			Unity_VisualScripting_ScriptGraphAsset_op_Inequality.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
@@ -37,10 +37,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// test.
 			var result = (System.Boolean) arg0;
 			
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> Unity_VisualScripting_ScriptMachine_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			
-			Unity_VisualScripting_ScriptMachine_op_Implicit.Invoke(null, arg0);
-			Unity_VisualScripting_ScriptMachine_op_Implicit.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Equality()
@@ -49,10 +49,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			var result = arg0 == arg1;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Unity_VisualScripting_ScriptMachine_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			
-			Unity_VisualScripting_ScriptMachine_op_Equality.Invoke(null, arg0, arg1);
-			Unity_VisualScripting_ScriptMachine_op_Equality.Invoke(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
@@ -61,10 +61,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			var result = arg0 != arg1;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> Unity_VisualScripting_ScriptMachine_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			
-			Unity_VisualScripting_ScriptMachine_op_Inequality.Invoke(null, arg0, arg1);
-			Unity_VisualScripting_ScriptMachine_op_Inequality.Invoke(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Input_GetAxis()
@@ -72,10 +72,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			System.String arg0 = null;
 			var result = UnityEngine.Input.GetAxis(arg0);
 			
-			StaticFunctionInvoker<System.String, System.Single> UnityEngine_Input_GetAxis = new StaticFunctionInvoker<System.String, System.Single>(null);
+			StaticFunctionInvoker<System.String, System.Single> invoker = new StaticFunctionInvoker<System.String, System.Single>(null);
 			
-			UnityEngine_Input_GetAxis.Invoke(null, arg0);
-			UnityEngine_Input_GetAxis.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Rigidbody_AddForce()
@@ -88,12 +88,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// to be compiled, not executed.
 			instance.AddForce(arg0, arg1, arg2);
 			
-			InstanceActionInvoker<UnityEngine.Rigidbody, System.Single, System.Single, System.Single> UnityEngine_Rigidbody_AddForce = new InstanceActionInvoker<UnityEngine.Rigidbody, System.Single, System.Single, System.Single>(null);
+			InstanceActionInvoker<UnityEngine.Rigidbody, System.Single, System.Single, System.Single> invoker = new InstanceActionInvoker<UnityEngine.Rigidbody, System.Single, System.Single, System.Single>(null);
 			
-			UnityEngine_Rigidbody_AddForce.Invoke(null, arg0, arg1, arg2);
+			invoker.Invoke(null, arg0, arg1, arg2);
 			// The single-argument overload takes only the target, so it is compiled for this
 			// instantiation as well.
-			UnityEngine_Rigidbody_AddForce.Invoke(instance);
+			invoker.Invoke(instance);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Transform_position()
@@ -117,21 +117,21 @@ namespace Unity.VisualScripting.Generated.Aot
 			System.String arg0 = null;
 			var result = instance.CompareTag(arg0);
 			
-			InstanceFunctionInvoker<UnityEngine.Component, System.String, System.Boolean> UnityEngine_Component_CompareTag = new InstanceFunctionInvoker<UnityEngine.Component, System.String, System.Boolean>(null);
+			InstanceFunctionInvoker<UnityEngine.Component, System.String, System.Boolean> invoker = new InstanceFunctionInvoker<UnityEngine.Component, System.String, System.Boolean>(null);
 			
-			UnityEngine_Component_CompareTag.Invoke(null, arg0);
-			UnityEngine_Component_CompareTag.Invoke(instance);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(instance);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_SceneManagement_SceneManager_GetActiveScene()
 		{
 			var result = UnityEngine.SceneManagement.SceneManager.GetActiveScene();
 			
-			StaticFunctionInvoker<UnityEngine.SceneManagement.Scene> UnityEngine_SceneManagement_SceneManager_GetActiveScene = new StaticFunctionInvoker<UnityEngine.SceneManagement.Scene>(null);
+			StaticFunctionInvoker<UnityEngine.SceneManagement.Scene> invoker = new StaticFunctionInvoker<UnityEngine.SceneManagement.Scene>(null);
 			
-			UnityEngine_SceneManagement_SceneManager_GetActiveScene.Invoke(null);
+			invoker.Invoke(null);
 			// This invoker takes no arguments, so both lines reach the same overload.
-			UnityEngine_SceneManagement_SceneManager_GetActiveScene.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_SceneManagement_SceneManager_LoadScene()
@@ -139,10 +139,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			System.String arg0 = null;
 			UnityEngine.SceneManagement.SceneManager.LoadScene(arg0);
 			
-			StaticActionInvoker<System.String> UnityEngine_SceneManagement_SceneManager_LoadScene = new StaticActionInvoker<System.String>(null);
+			StaticActionInvoker<System.String> invoker = new StaticActionInvoker<System.String>(null);
 			
-			UnityEngine_SceneManagement_SceneManager_LoadScene.Invoke(null, arg0);
-			UnityEngine_SceneManagement_SceneManager_LoadScene.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_SceneManagement_Scene_name()
@@ -167,10 +167,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// type even though the stub name says GameObject.
 			UnityEngine.Object.Destroy(arg0);
 			
-			StaticActionInvoker<UnityEngine.Object> UnityEngine_GameObject_Destroy = new StaticActionInvoker<UnityEngine.Object>(null);
+			StaticActionInvoker<UnityEngine.Object> invoker = new StaticActionInvoker<UnityEngine.Object>(null);
 			
-			UnityEngine_GameObject_Destroy.Invoke(null, arg0);
-			UnityEngine_GameObject_Destroy.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_GameObject_FindGameObjectsWithTag()
@@ -178,10 +178,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			System.String arg0 = null;
 			var result = UnityEngine.GameObject.FindGameObjectsWithTag(arg0);
 			
-			StaticFunctionInvoker<System.String, UnityEngine.GameObject[]> UnityEngine_GameObject_FindGameObjectsWithTag = new StaticFunctionInvoker<System.String, UnityEngine.GameObject[]>(null);
+			StaticFunctionInvoker<System.String, UnityEngine.GameObject[]> invoker = new StaticFunctionInvoker<System.String, UnityEngine.GameObject[]>(null);
 			
-			UnityEngine_GameObject_FindGameObjectsWithTag.Invoke(null, arg0);
-			UnityEngine_GameObject_FindGameObjectsWithTag.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Text_text()
@@ -215,10 +215,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			System.Boolean arg0 = false;
 			instance.SetActive(arg0);
 			
-			InstanceActionInvoker<UnityEngine.GameObject, System.Boolean> UnityEngine_GameObject_SetActive = new InstanceActionInvoker<UnityEngine.GameObject, System.Boolean>(null);
+			InstanceActionInvoker<UnityEngine.GameObject, System.Boolean> invoker = new InstanceActionInvoker<UnityEngine.GameObject, System.Boolean>(null);
 			
-			UnityEngine_GameObject_SetActive.Invoke(null, arg0);
-			UnityEngine_GameObject_SetActive.Invoke(instance);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(instance);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_GameObject_ctor()
